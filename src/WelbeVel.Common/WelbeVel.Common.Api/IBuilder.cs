@@ -1,0 +1,6 @@
+namespace WelbeVel.Common.Api
+{
+    public interface IBuilder
+    {
+    }
+}
